@@ -13,7 +13,7 @@ public class LevelSelectionDemo : MonoBehaviour {
 						PlayerPrefs.SetInt ("CurrentLevel", 1);
 				}
 		//for first level unlock
-		if (!PlayerPrefs.HasKey ("UnlockLevel")) {
+		if (!PlayerPrefs.HasKey ("UnlockLevel1")) {
 			PlayerPrefs.SetInt("UnlockLevel1", 1);
 		}
 	}
