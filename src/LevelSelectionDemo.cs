@@ -20,7 +20,6 @@ public class LevelSelectionDemo : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		PlayerPrefs.SetInt ("CurrentLevel", 1);
 		LeveNo.text = PlayerPrefs.GetInt ("CurrentLevel").ToString();
 	}
 
